@@ -76,7 +76,7 @@ namespace ZalteRen
                     // The display text of the combo box doubles as the stored Funcao value.
                     // Renaming an item in either language would stop it matching its rows. English
                     // and Portuguese records are stored under different Funcao strings.
-                    Sql = "SELECT ID, Titulo,Procedure FROM [Nosikase] Where [Funcao]=?";
+                    Sql = "SELECT ID, Titulo,[Procedure] FROM [Nosikase] Where [Funcao]=?";
                     OleDbDataAdapter dataAdapter = new OleDbDataAdapter(Sql, connetionString);
                     // OLE DB binds parameters by position and ignores the "?" name. The order of
                     // AddWithValue calls must match the order of placeholders in the SQL.
@@ -173,7 +173,7 @@ namespace ZalteRen
             {
                 // The two English branches have no try/catch, so a database error here escapes the
                 // click handler.
-                Sql = "SELECT ID, Procedure FROM [Nosikase] WHERE [Procedure] Like ?";
+                Sql = "SELECT ID, [Procedure] FROM [Nosikase] WHERE [Procedure] Like ?";
                 // connetionString is set by Consult_Load or the selection handler. Those always
                 // run before a click, so it is already filled in.
                 OleDbDataAdapter dataAdapter = new OleDbDataAdapter(Sql, connetionString);
@@ -206,7 +206,7 @@ namespace ZalteRen
                     connetionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=Database.mdb";
                     // Here Procedure is fetched into column 2 and then hidden. Only the title is
                     // shown while the match runs against the procedure text.
-                    Sql = "SELECT ID, Titulo,Procedure FROM [Nosikase] WHERE [Procedure] Like ?";
+                    Sql = "SELECT ID, Titulo,[Procedure] FROM [Nosikase] WHERE [Procedure] Like ?";
                     OleDbDataAdapter dataAdapter = new OleDbDataAdapter(Sql, connetionString);
                     dataAdapter.SelectCommand.Parameters.AddWithValue("?", "%" + textBox1.Text + "%");
                     DataSet dataSet = new DataSet();

@@ -275,7 +275,7 @@ namespace ZalteRen
                 // This English branch does not assign connetionString. It relies on the value set
                 // earlier by the load or selection handlers, and it has no try/catch, so a query
                 // error here propagates.
-                Sql = "SELECT ID, Titulo, Procedure FROM [Valtetec] WHERE [Procedure] Like ?";
+                Sql = "SELECT ID, Titulo, [Procedure] FROM [Valtetec] WHERE [Procedure] Like ?";
                 OleDbDataAdapter dscmd = new OleDbDataAdapter(Sql, connetionString);
                 // The term is wrapped in % wildcards for a contains-match. For example, "print"
                 // becomes "%print%". An empty box gives "%%", which matches every row whose
@@ -315,7 +315,7 @@ namespace ZalteRen
                     connetionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=Database.mdb";
                     // The column order must match the English branch so that Columns[2] is the
                     // Procedure text being hidden.
-                    Sql = "SELECT ID,Titulo, Procedure FROM [Valtetec] WHERE [Procedure] Like ?";
+                    Sql = "SELECT ID,Titulo, [Procedure] FROM [Valtetec] WHERE [Procedure] Like ?";
                     OleDbDataAdapter dscmd = new OleDbDataAdapter(Sql, connetionString);
                     dscmd.SelectCommand.Parameters.AddWithValue("@Search", "%" + textBox1.Text + "%");
                     DataSet dsuser = new DataSet();
