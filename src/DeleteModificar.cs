@@ -368,6 +368,8 @@ namespace ZalteRen
 
             this.Show();
 
+            // With no record selected (an empty grid, or only its new row) there is nothing to delete.
+            if (dataGridView1.CurrentRow == null || dataGridView1.CurrentRow.IsNewRow) return;
             // Cells[0] holds ID because every query that fills the grid selects ID first.
             string id = dataGridView1.CurrentRow.Cells[0].Value.ToString();
             // The adapter is used only to execute the command. Fill runs the DELETE, and the data

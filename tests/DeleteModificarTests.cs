@@ -25,6 +25,10 @@ namespace ZalteRen.Tests
             Insert("Procedures", "Reset printer", null, null, "Turn it off", null);
             long mail = Insert("Procedures", "Mail setup", null, null, "Add the account", null);
             DeleteModificar window = Show(new DeleteModificar());
+            Search(window, "no such text");
+            Assert.Null(AnswerMessageBox(() => Click(window, "button2")));
+            Assert.False(window.IsDisposed);
+            Search(window, "");
             Grid(window).CurrentCell = Grid(window).Rows[1].Cells[1];
 
             string message = AnswerMessageBox(() => Click(window, "button2"));
