@@ -338,6 +338,8 @@ namespace ZalteRen
         /// </summary>
         private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A click on a column header's content comes with RowIndex -1 and opens nothing.
+            if (e.RowIndex < 0) return;
             //connection
             connetionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=Database.mdb";
             // This connection is assigned but never opened; the adapter below uses the connection
@@ -349,9 +351,7 @@ namespace ZalteRen
             // The window is shown before its fields are filled. It is visible while the lookup
             // runs, and a failing query leaves it open and empty.
             consultDetalhes.Show();
-            // CurrentRow is the grid's current row, which may not be the clicked e.RowIndex. A
-            // click on the header row still reads whichever row is current.
-            var ID = dataGridView1.CurrentRow.Cells[0].Value;
+            var ID = dataGridView1.Rows[e.RowIndex].Cells[0].Value;
             Sql = "SELECT * FROM [Nosikase] WHERE ID=?";
             OleDbDataAdapter dataAdapter = new OleDbDataAdapter(Sql, connetionString);
             dataAdapter.SelectCommand.Parameters.AddWithValue("?", ID);

@@ -398,6 +398,8 @@ namespace ZalteRen
         /// </summary>
         private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A click on a column header's content comes with RowIndex -1 and opens nothing.
+            if (e.RowIndex < 0) return;
             connetionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=Database.mdb";
             connection = new OleDbConnection(connetionString);
 
@@ -405,7 +407,7 @@ namespace ZalteRen
 
             f.Show();
 
-            string id = dataGridView1.CurrentRow.Cells[0].Value.ToString();
+            string id = dataGridView1.Rows[e.RowIndex].Cells[0].Value.ToString();
 
             // label6 carries the record ID into the edit window, which is how that window knows
             // which record it is editing.
@@ -416,7 +418,7 @@ namespace ZalteRen
             Sql = "SELECT * FROM [Valtetec] WHERE ID=?";
 
             OleDbDataAdapter dscmd = new OleDbDataAdapter(Sql, connetionString);
-            dscmd.SelectCommand.Parameters.AddWithValue("@ID", dataGridView1.CurrentRow.Cells[0].Value);
+            dscmd.SelectCommand.Parameters.AddWithValue("@ID", dataGridView1.Rows[e.RowIndex].Cells[0].Value);
             DataSet dsuser = new DataSet();
             dscmd.Fill(dsuser, "[Valtetec]");
             // The grid is rebound to this single record just before this form closes.

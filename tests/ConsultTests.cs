@@ -1,7 +1,9 @@
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace ZalteRen.Tests
@@ -40,10 +42,14 @@ namespace ZalteRen.Tests
         [Fact]
         public void ProcedureDetailsOpenInTheProcedureLayout()
         {
+            Insert("Procedures", "Mail setup", null, null, "Add the mail account", null);
             Insert("Procedures", "Reset printer", null, null, "Turn it off and on", "/docs/printer.pdf");
             Consult consult = Show(new Consult());
 
-            ClickRow(consult, 0);
+            ClickContent(consult, 1, -1);
+            Assert.False(consult.IsDisposed);
+            Assert.Empty(Application.OpenForms.OfType<ConsultDetalhes>());
+            ClickContent(consult, 1, 1);
 
             ConsultDetalhes details = Open<ConsultDetalhes>();
             Assert.True(consult.IsDisposed);

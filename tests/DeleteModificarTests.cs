@@ -44,6 +44,8 @@ namespace ZalteRen.Tests
         {
             long id = Insert("Procedures", "Reset printer", null, null, "Turn it off", null);
             DeleteModificar window = Show(new DeleteModificar());
+            ClickContent(window, 1, -1);
+            Assert.False(window.IsDisposed);
             ClickRow(window, 0);
             ModificarDetails details = Open<ModificarDetails>();
             Assert.Equal(id.ToString(), details.label6.Text);

@@ -121,6 +121,14 @@ namespace ZalteRen.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Raises the grid's content click on a cell (row -1: a column header) without moving the current row.</summary>
+        protected static void ClickContent(Form form, int column, int row)
+        {
+            form.GetType().GetMethod("dataGridView1_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { Grid(form), new DataGridViewCellEventArgs(column, row) });
+            Application.DoEvents();
+        }
+
         /// <summary>Runs the action, closing the message box it opens; returns the box's text.</summary>
         protected static string AnswerMessageBox(Action action)
         {
