@@ -38,8 +38,8 @@ namespace ZalteRen
             if (Analise == "English")
             {
                 this.Text = "";
-                comboBox1.Items.Add(("Data Knowledge - Solutions"));
-                comboBox1.Items.Add(("Procedures"));
+                comboBox1.Items.Add("Data Knowledge - Solutions");
+                comboBox1.Items.Add("Procedures");
                 // Setting SelectedIndex raises SelectedIndexChanged, so
                 // comboBox1_SelectedIndexChanged fills the grid here. The matching block further
                 // down in this method then runs the same query again. Index 1 is the second item
@@ -54,8 +54,8 @@ namespace ZalteRen
             if(Analise == "Português")
             {
                 this.Text = "Modify or Delete Record";
-                comboBox1.Items.Add(("Banco de Conhecimento - Registro de Soluções"));
-                comboBox1.Items.Add(("Procedimentos"));
+                comboBox1.Items.Add("Banco de Conhecimento - Registro de Soluções");
+                comboBox1.Items.Add("Procedimentos");
                 // As in the English branch, this raises SelectedIndexChanged and selects the
                 // procedures entry, which is the second item added.
                 comboBox1.SelectedIndex = 1;
@@ -146,9 +146,8 @@ namespace ZalteRen
                 try
                 {
                     connetionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=Database.mdb";
-                    // Two statements share this line. The adapter creation follows the Sql
-                    // assignment in the same order as in the other branches.
-                    Sql = "SELECT ID, Erro,Solucao FROM [Valtetec] Where [Funcao]=?";                   OleDbDataAdapter dscmd = new OleDbDataAdapter(Sql, connetionString);
+                    Sql = "SELECT ID, Erro,Solucao FROM [Valtetec] Where [Funcao]=?";
+                    OleDbDataAdapter dscmd = new OleDbDataAdapter(Sql, connetionString);
                     dscmd.SelectCommand.Parameters.AddWithValue("@Funcao", comboBox1.Text);
                     DataSet dsuser = new DataSet();
                     dscmd.Fill(dsuser, "[Valtetec]");
