@@ -363,20 +363,16 @@ namespace ZalteRen
             connetionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=Database.mdb";
             connection = new OleDbConnection(connetionString);
 
-            ConsultDetalhes f = new ConsultDetalhes();
-
             this.Show();
 
             // With no record selected (an empty grid, or only its new row) there is nothing to delete.
             if (dataGridView1.CurrentRow == null || dataGridView1.CurrentRow.IsNewRow) return;
-            // Cells[0] holds ID because every query that fills the grid selects ID first.
-            string id = dataGridView1.CurrentRow.Cells[0].Value.ToString();
             // The adapter is used only to execute the command. Fill runs the DELETE, and the data
             // set stays without rows.
             Sql = "DELETE * FROM [Valtetec] WHERE [ID]=?";
             OleDbDataAdapter dscmd = new OleDbDataAdapter(Sql, connetionString);
-            // The raw cell value is passed rather than the string id, so the parameter keeps the
-            // column's own type.
+            // Cells[0] holds ID because every query that fills the grid selects ID first. The raw
+            // cell value is passed, so the parameter keeps the column's own type.
             dscmd.SelectCommand.Parameters.AddWithValue("@ID", dataGridView1.CurrentRow.Cells[0].Value);
             DataSet dsuser = new DataSet();
             dscmd.Fill(dsuser, "[Valtetec]");
