@@ -121,7 +121,8 @@ namespace ZalteRen.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Raises the grid's content click on a cell (row -1: a column header) without moving the current row.</summary>
+        /// <summary>Calls the form's content-click handler for a cell (row -1: a column header) without moving the current row;
+        /// Mono's grid refuses to raise the event for a header.</summary>
         protected static void ClickContent(Form form, int column, int row)
         {
             form.GetType().GetMethod("dataGridView1_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
